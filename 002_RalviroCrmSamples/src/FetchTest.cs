@@ -20,8 +20,8 @@ namespace Ralviro.Crm.Samples
 		private static void Main(string[] args)
 		{
 			// Uses the login of the current Windows user; the URL must point at the 2006
-			// crmservice.asmx endpoint.
-			CrmServiceHelper helper = new CrmServiceHelper("http://crmserver.example/mscrmservices/2006/crmservice.asmx", CredentialCache.DefaultCredentials);
+			// crmservice.asmx endpoint. The first argument, when given, is the URL.
+			CrmServiceHelper helper = new CrmServiceHelper(args.Length > 0 ? args[0] : "http://crmserver.example/mscrmservices/2006/crmservice.asmx", CredentialCache.DefaultCredentials);
 
 			try
 			{
