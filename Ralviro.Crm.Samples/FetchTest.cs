@@ -27,7 +27,7 @@ namespace Ralviro.Crm.Samples
 			{
 				// Called first so a bad URL or rejected login fails here, before any query runs;
 				// the response itself is not used.
-				WhoAmIResponse whoAmI = helper.WhoAmI();
+				helper.WhoAmI();
 				CrmService service = helper.Service;
 
 				// The queries run in this order and share one try block, so the first failure
